@@ -530,36 +530,35 @@ namespace BCEditor.Tests
 			Assert.False(Get<NumericUpDown>("spnCorruptStart").Enabled || chkCorruptCompare.Enabled || Get<NumericUpDown>("spnCorruptCompare").Enabled);
 		}
 
-		[Fact]
-		public void Corrupter_OnSave_ReplacesStartToBeforeEnd()
+		/// <summary>
+		/// Saves with the corrupter on over 1 2 1 2 1 2 at 0x2000, start 0x2000, end 0x2004,
+		/// replace value 0x99 and, when bCompare, compare value 1; returns the six bytes saved.
+		/// </summary>
+		private ArraySegment<byte> SaveCorrupted(bool bCompare)
 		{
 			byte[] bImage = NewImage();
 			new byte[] { 1, 2, 1, 2, 1, 2 }.CopyTo(bImage, 0x2000);
 			string sFile = Open(bImage);
 			Get<CheckBox>("chkCorrupter").Checked = true;
-			SetValue("spnCorruptStart", 0x2000);
-			SetValue("spnCorruptEnd", 0x2004);
-			SetValue("spnCorruptValue", 0x99);
-			Press(0);
-
-			Assert.Equal(new byte[] { 0x99, 0x99, 0x99, 0x99, 1, 2 }, new ArraySegment<byte>(File.ReadAllBytes(sFile), 0x2000, 6));
-		}
-
-		[Fact]
-		public void Corrupter_WithCompare_ReplacesOnlyEqualBytes()
-		{
-			byte[] bImage = NewImage();
-			new byte[] { 1, 2, 1, 2, 1, 2 }.CopyTo(bImage, 0x2000);
-			string sFile = Open(bImage);
-			Get<CheckBox>("chkCorrupter").Checked = true;
-			Get<CheckBox>("chkCorruptCompare").Checked = true;
+			Get<CheckBox>("chkCorruptCompare").Checked = bCompare;
 			SetValue("spnCorruptStart", 0x2000);
 			SetValue("spnCorruptEnd", 0x2004);
 			SetValue("spnCorruptCompare", 1);
 			SetValue("spnCorruptValue", 0x99);
 			Press(0);
+			return new ArraySegment<byte>(File.ReadAllBytes(sFile), 0x2000, 6);
+		}
 
-			Assert.Equal(new byte[] { 0x99, 2, 0x99, 2, 1, 2 }, new ArraySegment<byte>(File.ReadAllBytes(sFile), 0x2000, 6));
+		[Fact]
+		public void Corrupter_OnSave_ReplacesStartToBeforeEnd()
+		{
+			Assert.Equal(new byte[] { 0x99, 0x99, 0x99, 0x99, 1, 2 }, SaveCorrupted(false));
+		}
+
+		[Fact]
+		public void Corrupter_WithCompare_ReplacesOnlyEqualBytes()
+		{
+			Assert.Equal(new byte[] { 0x99, 2, 0x99, 2, 1, 2 }, SaveCorrupted(true));
 		}
 
 //======Closing
