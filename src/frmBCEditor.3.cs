@@ -256,6 +256,10 @@ namespace BCEditor
 			
 			// Conversations
 			lstPalettePointers.SelectedIndex = 0;
+			// Setting an index it already has raises no event, so the handlers are run here as well.
+			lstPalettePointers_SelectedIndexChanged(this, System.EventArgs.Empty);
+			spnPalettePointer_ValueChanged(this, System.EventArgs.Empty);
+			spnPalettePalette_ValueChanged(this, System.EventArgs.Empty);
 			lstConversations.Items.Clear();
 			// The dialogue block is 9817 bytes of records. Each record is one byte that is
 			// skipped, a count byte b, then b character codes mapped through sAlphabet. i advances
@@ -279,6 +283,7 @@ namespace BCEditor
 			
 			// Update Map Stuff
 			lstMapMaps.SelectedIndex = 0;
+			lstMapMaps_SelectedIndexChanged(this, System.EventArgs.Empty);
 			lstConversations.SelectedIndex = 0;
 		}
 		

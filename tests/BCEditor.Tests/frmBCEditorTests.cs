@@ -203,6 +203,7 @@ namespace BCEditor.Tests
 			bImage[261906] = 0xFD;
 			bImage[261907] = 0xFF;
 			bImage[191411] = 9;
+			new byte[] { 0x0F, 0x21, 0x31, 0x30 }.CopyTo(bImage, 0x727a);
 			Open(bImage);
 
 			Assert.Empty(lstShown);
@@ -218,6 +219,10 @@ namespace BCEditor.Tests
 			Assert.Equal(0, Index("lstMapMaps"));
 			Assert.Equal(9, Index("cboDoorMapTarget1"));
 			Assert.Equal(0, Index("lstConversations"));
+			// Map 00 on palette set 0, which the palette spinners already held
+			Assert.Equal(new decimal[] { 0x0F, 0x21, 0x31, 0x30 }, new decimal[] { Value("spnPaletteColor1"), Value("spnPaletteColor2"), Value("spnPaletteColor3"), Value("spnPaletteColor4") });
+			Assert.Equal("Landscape palette 00", Get<TextBox>("txtPaletteDescription").Text);
+			Assert.Equal(Color.FromArgb(132, 179, 253).ToArgb(), Get<Label>("lblSwatch2").BackColor.ToArgb());
 			Assert.Equal(bImage.Length, Get<NumericUpDown>("spnDecompilerEnd").Maximum);
 		}
 
@@ -323,6 +328,8 @@ namespace BCEditor.Tests
 			Assert.Equal("Restore succeeded, be sure to save changes.", lstShown[1]);
 			Assert.Equal(bImage, Get<byte[]>("bROM"));
 			Assert.Equal(3, Value("spnStartingLives"));
+			// Map 00 was already selected on the Maps tab
+			Assert.Equal(0, Index("cboDoorMapTarget1"));
 		}
 
 //======Help
