@@ -691,15 +691,23 @@ namespace BCEditor
 		private void lstSounds_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// The first five characters of each sound entry are a hex offset into the image, and
-			// that byte holds the audio list index.
+			// that byte holds the audio list index. 0xFF is shown as the last entry of the audio
+			// list, as for the map music.
 			int i = Convert.ToInt32(lstSounds.Text.Substring(0, 5), 16);
-			cboSounds.SelectedIndex = bROM[i];
+			if(bROM[i] == 255)
+			{
+				cboSounds.SelectedIndex = cboSounds.Items.Count - 1;
+			}
+			else
+			{
+				cboSounds.SelectedIndex = bROM[i];
+			}
 		}
 
 		private void cboSounds_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			int i = Convert.ToInt32(lstSounds.Text.Substring(0, 5), 16);
-			if(cboSounds.SelectedIndex == (cboSounds.Items.Count))
+			if(cboSounds.SelectedIndex == (cboSounds.Items.Count - 1))
 			{
 				bROM[i] = 0xFF;
 			}

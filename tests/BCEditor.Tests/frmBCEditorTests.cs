@@ -449,6 +449,21 @@ namespace BCEditor.Tests
 			Assert.Equal(5, Get<byte[]>("bROM")[0x3C011]);
 		}
 
+		[Fact]
+		public void Sounds_FF_IsLastAudioEntryBothWays()
+		{
+			byte[] bImage = NewImage();
+			bImage[0x3C012] = 0xFF;
+			WriteCfg("Audio.CFG", "Track 0", "Track 1", "None");
+			Open(bImage, sDir);
+			Select("lstSounds", 2);
+
+			Assert.Equal(2, Index("cboSounds"));
+			Select("lstSounds", 0);
+			Select("cboSounds", 2);
+			Assert.Equal(0xFF, Get<byte[]>("bROM")[0x3C010]);
+		}
+
 //======Palettes
 		[Fact]
 		public void Palettes_LandscapePaletteShowsColoursAndWritesChanges()
