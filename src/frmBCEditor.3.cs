@@ -197,11 +197,12 @@ namespace BCEditor
 				bBackupROM[i] = bROM[i];
 			}
 			
-			// Set ROM length on our corrupter and decompiler
+			// Set ROM length on our corrupter and decompiler. The decompiler's end is inclusive,
+			// so it stops at the last byte.
 			spnCorruptStart.Maximum = bROM.Length;
 			spnCorruptEnd.Maximum = bROM.Length;
 			spnDecompilerStart.Maximum = bROM.Length;
-			spnDecompilerEnd.Maximum = bROM.Length;
+			spnDecompilerEnd.Maximum = bROM.Length - 1;
 			
 			// Update Form
 			UpdateForm();
@@ -772,8 +773,9 @@ namespace BCEditor
 				{
 					int j;
 					// Operand bytes are prepended, so a little-endian operand prints high byte
-					// first. For example, 73 0A becomes "0a73".
-					for(j = i + 1; j < i + iLength; j++)
+					// first. For example, 73 0A becomes "0a73". An operand cut off by the end of
+					// the image shows only the bytes there are.
+					for(j = i + 1; j < i + iLength && j < bROM.Length; j++)
 					{
 						sInstruction = Convert.ToString(bROM[j], 16).PadLeft(2, '0') + sInstruction;
 					}

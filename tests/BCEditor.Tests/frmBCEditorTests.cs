@@ -223,7 +223,7 @@ namespace BCEditor.Tests
 			Assert.Equal(new decimal[] { 0x0F, 0x21, 0x31, 0x30 }, new decimal[] { Value("spnPaletteColor1"), Value("spnPaletteColor2"), Value("spnPaletteColor3"), Value("spnPaletteColor4") });
 			Assert.Equal("Landscape palette 00", Get<TextBox>("txtPaletteDescription").Text);
 			Assert.Equal(Color.FromArgb(132, 179, 253).ToArgb(), Get<Label>("lblSwatch2").BackColor.ToArgb());
-			Assert.Equal(bImage.Length, Get<NumericUpDown>("spnDecompilerEnd").Maximum);
+			Assert.Equal(bImage.Length - 1, Get<NumericUpDown>("spnDecompilerEnd").Maximum);
 		}
 
 		[Fact]
@@ -511,6 +511,7 @@ namespace BCEditor.Tests
 		{
 			byte[] bImage = NewImage();
 			new byte[] { 0x8D, 0x73, 0x0A, 0x02, 0xA9, 0x05 }.CopyTo(bImage, 0x1000);
+			bImage[0x4000F] = 0x8D;
 			Open(bImage);
 			SetValue("spnDecompilerStart", 0x1000);
 			SetValue("spnDecompilerEnd", 0x1004);
@@ -521,6 +522,12 @@ namespace BCEditor.Tests
 			Get<CheckBox>("chkDecompilerShowDesc").Checked = true;
 			Call("cmdDecompile_Click", null, EventArgs.Empty);
 			Assert.StartsWith("01000: STA $0A73     \t; 8D Store accumulator\r\n01003: XXX", Get<TextBox>("txtDecompiler").Text);
+
+			// Up to the end's highest value, the image's last byte, whose operand is cut off
+			SetValue("spnDecompilerStart", 0x4000F);
+			SetValue("spnDecompilerEnd", Get<NumericUpDown>("spnDecompilerEnd").Maximum);
+			Call("cmdDecompile_Click", null, EventArgs.Empty);
+			Assert.Equal("4000F: STA $         \t; 8D Store accumulator\r\n", Get<TextBox>("txtDecompiler").Text);
 		}
 
 		[Fact]
