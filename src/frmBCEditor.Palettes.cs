@@ -11,10 +11,10 @@ namespace BCEditor
 		{
 			// Each colour index owns three bytes in bColors, read as red, green and blue; index 5
 			// reads bytes 15 to 17.
-			int iHigh = bColors[(int)spnPaletteColor4.Value * 3];
-			int iMiddle = bColors[(int)spnPaletteColor4.Value * 3 + 1];
-			int iLow = bColors[(int)spnPaletteColor4.Value * 3 + 2];
-			lblPaletteSwatch4.BackColor = Color.FromArgb (iHigh, iMiddle, iLow);
+			int iR = bColors[(int)spnPaletteColor4.Value * 3];
+			int iG = bColors[(int)spnPaletteColor4.Value * 3 + 1];
+			int iB = bColors[(int)spnPaletteColor4.Value * 3 + 2];
+			lblPaletteSwatch4.BackColor = Color.FromArgb (iR, iG, iB);
 			// this is a hardcoded address containing the offset of the palette pointer list. Hackish but needed for the purpose of this program.
 			bROM[0x727a + (int)spnPalettePalette.Value * 4 + 3] = (byte)spnPaletteColor4.Value;
 		}
@@ -40,13 +40,13 @@ namespace BCEditor
 			// This address is a hardcoded address which is the beginning of the list of palettes used as indexed color table for the SNES. It is part of the ROM.
 			int iPalPointer = 0xb26a + (int)(spnPalettePointer.Value * 32);
 			// now we need to generate bytes 2 and 3 of the superpalette pointer from the number that the spinner is set to. The name "iPalPointer" derived from the fact that these 2 bytes are a pointer.
-			byte bByte1 = (byte)(iPalPointer - 0xb200);
+			byte bLow = (byte)(iPalPointer - 0xb200);
 			// The pointer is stored low byte first: for group 5, 0xb26a + 160 = 0xb30a gives 0x0a,
 			// then 0xb3.
-			byte bByte2 = (byte)((iPalPointer - bByte1) / 256);
+			byte bHigh = (byte)((iPalPointer - bLow) / 256);
 			// now we store them to ROM at the address loaded into iAddress above.
-			bROM[iAddress] = bByte1;
-			bROM[iAddress + 1] = bByte2;
+			bROM[iAddress] = bLow;
+			bROM[iAddress + 1] = bHigh;
 			// updates the landscape number to match the closest superpalette change
 			spnPalettePalette.Value = spnPalettePointer.Value * 8;
 			// updates each swatch to show its respective color
@@ -61,21 +61,21 @@ namespace BCEditor
 			for (int iSwatch = 0; iSwatch < lblSwatches.Length; iSwatch++)
 			{
 				int iColor = bROM[iPaletteStart + iSwatch];
-				int iHigh = bColors[iColor * 3];
-				int iMiddle = bColors[iColor * 3 + 1];
-				int iLow = bColors[iColor * 3 + 2];
-				lblSwatches[iSwatch].BackColor = Color.FromArgb (iHigh, iMiddle, iLow);
+				int iR = bColors[iColor * 3];
+				int iG = bColors[iColor * 3 + 1];
+				int iB = bColors[iColor * 3 + 2];
+				lblSwatches[iSwatch].BackColor = Color.FromArgb (iR, iG, iB);
 			};
 		}
 
 		private void lstPalettePointers_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// this code extracts the bytes from ROM based on the item in the list box selected by the user. It then sets the spinner to the value of the pointer.
-			byte bByte2 = bROM[0x719a + lstPalettePointers.SelectedIndex * 2 + 1];
-			byte bByte1 = bROM[0x719a + lstPalettePointers.SelectedIndex * 2];
+			byte bHigh = bROM[0x719a + lstPalettePointers.SelectedIndex * 2 + 1];
+			byte bLow = bROM[0x719a + lstPalettePointers.SelectedIndex * 2];
 			// Reverses the pointer encoding, so bytes 0x6a, 0xb2 give (0x72 * 256 + 0x7a - 0x727a)
 			// / 32 = 0.
-			int iValue = ((bByte2 - 64) * 256 + (bByte1 + 16) - 0x727a) / 32;
+			int iValue = ((bHigh - 64) * 256 + (bLow + 16) - 0x727a) / 32;
 			// This fires spnPalettePointer_ValueChanged only when the value differs, which
 			// rewrites the pointer and redraws the swatches. A result outside the spinner's range
 			// throws.
