@@ -25,17 +25,17 @@ namespace BCEditor
 		/// </summary>
 		private int BCToInt(int iOffset)
 		{
-			byte bOff = bROM[iOffset];
-			byte bOff2 = bROM[iOffset + 1];
+			byte bLow = bROM[iOffset];
+			byte bHigh = bROM[iOffset + 1];
 			
 			int iValue;
-			if (bOff2 == 0xFF)//Negative
+			if (bHigh == 0xFF)//Negative
 			{
-				iValue = (255 - (bOff - 1)) * -1;
+				iValue = (255 - (bLow - 1)) * -1;
 			}
 			else
 			{
-				iValue = bOff;
+				iValue = bLow;
 			}
 			return iValue;
 		}
@@ -47,19 +47,19 @@ namespace BCEditor
 		private void IntToBC(int iOffset, int iValue)
 		{
 			// Check if iValue is negative first
-			byte bOff, bOff2;
+			byte bLow, bHigh;
 			if(iValue < 0)
 			{
-				bOff = (byte)(256 + iValue);
-				bOff2 = 255;
+				bLow = (byte)(256 + iValue);
+				bHigh = 255;
 			}
 			else
 			{
-				bOff = (byte)iValue;
-				bOff2 = 0;
+				bLow = (byte)iValue;
+				bHigh = 0;
 			}
-			bROM[iOffset] = bOff;
-			bROM[iOffset + 1] = bOff2;
+			bROM[iOffset] = bLow;
+			bROM[iOffset + 1] = bHigh;
 		}
 		
 		private void SaveROM(string sPath)
