@@ -756,7 +756,7 @@ namespace BCEditor
 			}
 			
 			string sDump = "";
-			string sInstruction = "";
+			string sOperand = "";
 			// The end offset is inclusive.
 			for(int i = (int)spnDecompilerStart.Value; i < (int)spnDecompilerEnd.Value + 1; i ++)
 			{
@@ -764,11 +764,10 @@ namespace BCEditor
 				string sOpCode = Convert.ToString(bROM[i], 16).PadLeft(2, '0').ToUpper();
 				string sCode = sDecompiler[bROM[i], 1];
 				int iLength = Convert.ToInt32(sDecompiler[bROM[i], 2], 10);
-				string sArguments = sDecompiler[bROM[i], 3];
 				string sFormat = sDecompiler[bROM[i], 4];
-				string sDecription = sDecompiler[bROM[i], 5];
+				string sDescription = sDecompiler[bROM[i], 5];
 				string sParse = "";
-				sInstruction = "";
+				sOperand = "";
 				if(sCode != "XXX")
 				{
 					int j;
@@ -777,7 +776,7 @@ namespace BCEditor
 					// the image shows only the bytes there are.
 					for(j = i + 1; j < i + iLength && j < bROM.Length; j++)
 					{
-						sInstruction = Convert.ToString(bROM[j], 16).PadLeft(2, '0') + sInstruction;
+						sOperand = Convert.ToString(bROM[j], 16).PadLeft(2, '0') + sOperand;
 					}
 					// Moves i onto the last operand byte, so the loop's i++ lands on the next
 					// opcode.
@@ -785,7 +784,7 @@ namespace BCEditor
 					sParse = sFormat;
 					// Format letters are expanded: O becomes the operand, X and Y become index
 					// suffixes, and A becomes "a".
-					sParse = sParse.Replace("O", "$" + sInstruction);
+					sParse = sParse.Replace("O", "$" + sOperand);
 					sParse = sParse.Replace("X", ",x");
 					sParse = sParse.Replace("Y",",y");
 					sParse = sParse.Replace("A", "a");
@@ -795,7 +794,7 @@ namespace BCEditor
 
 					if(chkDecompilerShowDesc.Checked)
 					{
-						sParse = sParse + "\t; " + sOpCode + " " + sDecription;
+						sParse = sParse + "\t; " + sOpCode + " " + sDescription;
 					}
 				}
 				else
