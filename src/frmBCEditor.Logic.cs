@@ -269,7 +269,6 @@ namespace BCEditor
 			int j = 180534;
 			while(i < 9817)
 			{
-				byte x = bROM[j + i];
 				i ++;
 				byte b = bROM[j + i];
 				i ++;
